@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class flog_riset : MonoBehaviour {
+	
+	
+	void Start () {
+		
+		FlagManager.Instance.ResetFlags ();
+
+	}
+}

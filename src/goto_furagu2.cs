@@ -1,0 +1,19 @@
+using UnityEngine;
+
+public class goto_furagu2 : MonoBehaviour {
+
+	public Camera now1;
+	public Camera go1;
+	public AudioClip SE;
+
+	void OnMouseDown () {
+		
+		FlagManager.Instance.flags[111] = true;
+		now1.enabled = false;
+		go1.enabled = true;
+
+		GetComponent <AudioSource> ().PlayOneShot (SE);
+
+	}
+
+}

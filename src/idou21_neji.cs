@@ -1,0 +1,27 @@
+using UnityEngine;
+
+public class idou21_neji : MonoBehaviour {
+
+	public Camera now1, go1, go2;
+	public AudioClip SE;
+
+	void OnMouseDown()
+	{
+		if(FlagManager.Instance.flags[113])
+		{
+			now1.enabled = false;
+			go1.enabled = false;
+			go2.enabled = true;
+			
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+		
+		else {
+			now1.enabled = false;
+			go2.enabled = false;
+			go1.enabled = true;
+			
+			GetComponent<AudioSource>().PlayOneShot(SE);
+		}
+	}
+}

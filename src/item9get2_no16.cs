@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class item9get2_no16 : MonoBehaviour {
+    public Camera now1;
+    public Camera go1;
+    public AudioClip SE;
+	
+	void OnMouseDown () {
+		FlagManager.Instance.flags[95] = true;
+		FlagManager.Instance.flags[29] = false;
+        GetComponent<AudioSource>().PlayOneShot(SE);
+        now1.enabled = false;
+        go1.enabled = true;
+	}
+}

@@ -1,0 +1,13 @@
+using UnityEngine;
+
+public class item_kesi21 : MonoBehaviour {
+    public GameObject item01;
+    public GameObject saku01;
+
+	void Update () {
+		if (FlagManager.Instance.flags[21]){
+            item01.GetComponent<Renderer>().enabled = false;
+            saku01.GetComponent<Renderer>().enabled = false;
+		}
+	}
+}

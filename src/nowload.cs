@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class nowload : MonoBehaviour
+{
+		// Use this for initialization
+		void Start ()
+		{
+				Destroy (gameObject, 6f);
+		}
+}
