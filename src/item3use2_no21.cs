@@ -8,7 +8,7 @@ public class item3use2_no21 : MonoBehaviour {
 	void OnMouseDown () {
 		if (FlagManager.Instance.flags[13]) {
 			FlagManager.Instance.flags[112] = true;
-            now1.enabled = true;
+            now1.enabled = false;
             go1.enabled = true;
             GetComponent<AudioSource>().PlayOneShot(SE1);
 		}

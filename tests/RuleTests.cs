@@ -52,6 +52,15 @@ public class RuleTests : Scene {
 	}
 
 	[Fact]
+	public void UsingItem3SwitchesOffTheViewItLeaves () {
+		item3use2_no21 s = Make<item3use2_no21> ();
+		flags[13] = true;
+		Click (s);
+		Assert.True (flags[112]);
+		Assert.Equal (new[] { "go1" }, On (s));
+	}
+
+	[Fact]
 	public void WrongCodeKeepsTheNumberLockShut () {
 		suuji1botan button = JobTests.NumberLock (1, 4, 9, 5);
 		Click (button);
