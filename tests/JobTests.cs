@@ -144,13 +144,36 @@ public class JobTests : Scene {
 		Assert.Same (s.SE, Played (s));
 	}
 
-	[Fact]
-	public void Job11_PickingAnItemUpSetsItsFlagsAndShowsItsCloseUp () {
-		item3get_no21 s = Make<item3get_no21> ();
+	[Theory]
+	[InlineData ("item1get_no21", 1, 11, 31, 78)]
+	[InlineData ("item1get2_no21", 11, 31, 79)]
+	[InlineData ("item1get3_no20", 1, 11, 31, 78)]
+	[InlineData ("item2get_no21", 2, 12, 32, 80)]
+	[InlineData ("item2get2_no20", 12, 32, 82)]
+	[InlineData ("item3get_no21", 3, 13, 33, 81)]
+	[InlineData ("item3get_denti1", 3, 105)]
+	[InlineData ("item3get_denti2", 3, 104)]
+	[InlineData ("item3get_denti3", 3, 104, 114)]
+	[InlineData ("item4get_no21", 4, 14, 34, 82)]
+	[InlineData ("item4get2_no19", 14, 34, 85)]
+	[InlineData ("item5get_no21", 5, 15, 35, 83)]
+	[InlineData ("item6get_no21", 6, 16, 36, 84)]
+	[InlineData ("item6get2_no16", 6)]
+	[InlineData ("item7get_no20", 7, 17, 37, 88)]
+	[InlineData ("item7get2_no17", 7, 17, 37, 109)]
+	[InlineData ("item8get_no21", 8, 18, 38, 87)]
+	[InlineData ("item8get2_no16")]
+	[InlineData ("item9get_no21", 9, 19, 39, 86)]
+	[InlineData ("item9get2_no16", 95)]
+	[InlineData ("item10get_no21", 10, 20, 40, 88)]
+	[InlineData ("item10get2_no19", 10, 20, 40, 91)]
+	public void Job11_PickingAnItemUpSetsItsFlagsAndShowsItsCloseUp (string script, params int[] set) {
+		MonoBehaviour s = Make (script);
 		Click (s);
-		Assert.Equal (new[] { 3, 13, 33, 81 }, Enumerable.Range (0, flags.Length).Where (i => flags[i]));
-		Assert.Equal (new[] { "go1", "item1" }, On (s));
-		Assert.Same (s.SE, Played (s));
+		Assert.Equal (set, Set ());
+		// every view but the one left (and item7get2_no17's second close-up) is on
+		Assert.Equal (s.GetType ().GetFields ().Where (f => f.FieldType == typeof (Camera) && f.Name != "now1" && f.Name != "item2").Select (f => f.Name), On (s));
+		Assert.NotNull (Played (s));
 	}
 
 	[Fact]
@@ -158,7 +181,7 @@ public class JobTests : Scene {
 		item10use3_no21 s = Make<item10use3_no21> ();
 		flags[20] = true;
 		Click (s);
-		Assert.Equal (new[] { 30, 110 }, Enumerable.Range (0, flags.Length).Where (i => flags[i]));
+		Assert.Equal (new[] { 30, 110 }, Set ());
 		Assert.Equal (new[] { "go1" }, On (s));
 		Assert.Same (s.SE1, Played (s));
 	}
@@ -166,7 +189,7 @@ public class JobTests : Scene {
 	[Fact]
 	public void Job13_InventoryShowsHeldItemsAndHidesUsedOnes () {
 		item_seigyo bar = Make<item_seigyo> ();
-		MonoBehaviour[] kesi = Enumerable.Range (21, 10).Select (n => Make (typeof (start).Assembly.GetType ("item_kesi" + n))).ToArray ();
+		MonoBehaviour[] kesi = Enumerable.Range (21, 10).Select (n => Make ("item_kesi" + n)).ToArray ();
 		Engine.Frame ();
 		for (int n = 1; n <= 10; n++) Assert.False (Shown (Field<GameObject> (bar, "item" + n)));
 

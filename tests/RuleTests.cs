@@ -22,8 +22,49 @@ public class RuleTests : Scene {
 		Assert.Same (s.SE, Played (s));
 	}
 
+	[Theory]
+	[InlineData ("goto3_no19", 107)]
+	[InlineData ("goto_furagu", 111)]
+	[InlineData ("idou19_01box1", 82)]
+	[InlineData ("idou19_0201", 107)]
+	[InlineData ("idou21_9pass", 111)]
+	[InlineData ("idou21_aoita", 110)]
+	[InlineData ("idou21_buraita", 85)]
+	[InlineData ("idou21_doraiba", 83)]
+	[InlineData ("idou21_handoru", 84)]
+	[InlineData ("idou21_key", 78)]
+	[InlineData ("idou21_memo", 86)]
+	[InlineData ("idou21_neji", 113)]
+	[InlineData ("idou21_nenryo", 114)]
+	[InlineData ("idou21_pit", 118)]
+	[InlineData ("idou21_siso", 109)]
+	[InlineData ("idou21_sukopu", 82)]
+	[InlineData ("idou21_switch", 114)]
+	public void WalkingGoesToTheSecondViewOnceItsFlagIsSet (string script, int flag) {
+		MonoBehaviour first = Make (script);
+		Click (first);
+		Assert.Equal (new[] { "go1" }, On (first));
+		MonoBehaviour second = Make (script);
+		foreach (Camera c in Cameras (second)) c.enabled = true;
+		flags[flag] = true;
+		Click (second);
+		Assert.Equal (new[] { "go2" }, On (second));
+	}
+
+	[Theory]
+	[InlineData ("goto_furagu2", 111)]
+	[InlineData ("idou20_kakuhan", 111)]
+	[InlineData ("idou21_futa", 108)]
+	public void OneWayWalkingSetsItsFlag (string script, int flag) {
+		MonoBehaviour s = Make (script);
+		Click (s);
+		Assert.Equal (new[] { flag }, Set ());
+		Assert.Equal (new[] { "go1" }, On (s));
+		Assert.NotNull (Played (s));
+	}
+
 	[Fact]
-	public void LockedToiletOnlyPlaysASoundUntilItsItemIsUsed () {
+	public void LockedPlacesOnlyPlayASoundUntilTheirFlagsAllow () {
 		idou20_toire s = Make<idou20_toire> ();
 		Click (s);
 		Assert.Same (s.SE3, Played (s));
@@ -31,11 +72,51 @@ public class RuleTests : Scene {
 		flags[12] = true;
 		Click (s);
 		Assert.Same (s.SE2, Played (s));
-		Assert.Equal (new[] { 22, 119 }, Enumerable.Range (0, flags.Length).Where (i => flags[i]));
+		Assert.Equal (new[] { 22, 119 }, Set ());
 		Assert.Equal (new[] { "now1" }, On (s));
 		Click (s);
 		Assert.Same (s.SE1, Played (s));
 		Assert.Equal (new[] { "go1" }, On (s));
+
+		idou21_akakey red = Make<idou21_akakey> ();
+		Click (red);
+		Assert.Same (red.SE2, Played (red));
+		Assert.Equal (new[] { "now1" }, On (red));
+		flags[121] = true;
+		Click (red);
+		Assert.Equal (new[] { "go1" }, On (red));
+		flags[80] = true;
+		Click (red);
+		Assert.Equal (new[] { "go2" }, On (red));
+
+		door_akanai door = Make<door_akanai> ();
+		Click (door);
+		Assert.Same (door.SE, Played (door));
+	}
+
+	[Theory]
+	[InlineData ("item1use_no21", new[] { 11, 78 }, new[] { 11, 78 }, "go1")]
+	[InlineData ("item1use2_no21", new[] { 11, 79 }, new[] { 11, 79, 114 }, "go1")]
+	[InlineData ("item1use3_no21", new[] { 11 }, new[] { 21, 115 }, "now1")]
+	[InlineData ("item2use_no21", new[] { 12 }, new[] { 12, 107 }, "now1")]
+	[InlineData ("item2use2_no19", new[] { 12, 104 }, new[] { 3, 12, 32, 83, 104 }, "go1,item1")]
+	[InlineData ("item2use3_no16", new[] { 12, 81 }, new[] { 22, 81, 129 }, "")]
+	[InlineData ("item2use4_no16", new[] { 12, 82 }, new[] { 22, 82, 142 }, "")]
+	[InlineData ("item4use_no21", new[] { 14 }, new[] { 14, 120 }, "go1")]
+	[InlineData ("item5use_no21", new[] { 15 }, new[] { 15, 113 }, "go1")]
+	[InlineData ("item6use_no21", new[] { 16 }, new[] { 26, 111 }, "go1")]
+	[InlineData ("item7use_no21", new[] { 17 }, new[] { 17, 121 }, "go1")]
+	[InlineData ("item7use2_no21", new[] { 17 }, new[] { 17, 121 }, "go2")]
+	[InlineData ("item8use_no19", new[] { 18 }, new[] { 28, 114 }, "")]
+	[InlineData ("item8use2_no21", new[] { 18 }, new[] { 7, 17, 18, 37, 85 }, "go1,item1")]
+	[InlineData ("item9use_no21", new[] { 19 }, new[] { 19, 39, 106 }, "go1,item1")]
+	public void UsingTheSelectedItemSetsItsProgress (string script, int[] before, int[] after, string views) {
+		MonoBehaviour s = Make (script);
+		foreach (int flag in before) flags[flag] = true;
+		Click (s);
+		Assert.Equal (after, Set ());
+		Assert.Equal (views, string.Join (",", On (s)));
+		Assert.NotNull (Played (s));
 	}
 
 	[Fact]
@@ -58,6 +139,24 @@ public class RuleTests : Scene {
 		Click (s);
 		Assert.True (flags[112]);
 		Assert.Equal (new[] { "go1" }, On (s));
+	}
+
+	[Theory]
+	[InlineData ("item1_henka", "suuji1", 78, 79)]
+	[InlineData ("item2_henka", "suuji1", 82)]
+	[InlineData ("item3_henka1", "suuji1", 82, 83)]
+	[InlineData ("item4_henka", "suuji1", 84, 85)]
+	[InlineData ("item6_henka", "suuji1", 87)]
+	[InlineData ("item6_henka", "suuji2", 86, 87)]
+	[InlineData ("item7_henka", "suuji1", 110)]
+	[InlineData ("item9_henka", "suuji1", 106)]
+	[InlineData ("item10_henka", "suuji1", 80, 91)]
+	public void ItemPicturesFollowTheirFlags (string script, string picture, params int[] set) {
+		MonoBehaviour s = Make (script);
+		Engine.Frame ();
+		foreach (int flag in set) flags[flag] = true;
+		Engine.Frame ();
+		Assert.Same (Field<Texture> (s, picture), Picture (s));
 	}
 
 	[Fact]

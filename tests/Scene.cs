@@ -21,6 +21,7 @@ public abstract class Scene {
 	protected static bool[] flags { get { return FlagManager.Instance.flags; } }
 
 	protected static T Make<T> () where T : MonoBehaviour { return (T)Make (typeof (T)); }
+	protected static MonoBehaviour Make (string script) { return Make (typeof (start).Assembly.GetType (script)); }
 
 	// The script's object gets a renderer and an audio source; each public field gets its own camera (off, but
 	// now1 on), object with a renderer (shown), clip or texture.
@@ -50,6 +51,7 @@ public abstract class Scene {
 
 	protected static T Field<T> (object script, string name) { return (T)script.GetType ().GetField (name).GetValue (script); }
 	protected static Camera[] Cameras (object script) { return script.GetType ().GetFields ().Select (f => f.GetValue (script)).OfType<Camera> ().ToArray (); }
+	protected static int[] Set () { return Enumerable.Range (0, flags.Length).Where (i => flags[i]).ToArray (); }
 	protected static string[] On (object script) { return script.GetType ().GetFields ().Where (f => f.GetValue (script) is Camera c && c.enabled).Select (f => f.Name).ToArray (); }
 
 	protected static void Click (MonoBehaviour script) { script.gameObject.SendMessage ("OnMouseDown"); }
