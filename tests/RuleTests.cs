@@ -160,11 +160,16 @@ public class RuleTests : Scene {
 	}
 
 	[Fact]
-	public void WrongCodeKeepsTheNumberLockShut () {
-		suuji1botan button = JobTests.NumberLock (1, 4, 9, 5);
-		Click (button);
-		Assert.Same (button.SE2, Played (button));
-		Assert.Equal (new[] { "now1" }, On (button));
+	public void OneWrongDigitOrColourKeepsTheLockShut () {
+		suuji1botan numbers = JobTests.NumberLock (1, 4, 9, 5);
+		iro_botan colours = JobTests.ColourLock (1, 4, 6, 6, 3);
+		Assert.False (flags[48] || flags[56]);
+		Click (numbers);
+		Click (colours);
+		Assert.Same (numbers.SE2, Played (numbers));
+		Assert.Same (colours.SE2, Played (colours));
+		Assert.Equal (new[] { "now1" }, On (numbers));
+		Assert.Equal (new[] { "now1" }, On (colours));
 	}
 
 	[Fact]
@@ -183,15 +188,6 @@ public class RuleTests : Scene {
 		Assert.Equal (new[] { "go1" }, On (button));
 		button.now1.enabled = true;
 		button.go1.enabled = false;
-		Click (button);
-		Assert.Same (button.SE2, Played (button));
-		Assert.Equal (new[] { "now1" }, On (button));
-	}
-
-	[Fact]
-	public void OneColourOffKeepsTheColourLockShut () {
-		iro_botan button = JobTests.ColourLock (1, 4, 6, 6, 3);
-		Assert.False (flags[56]);
 		Click (button);
 		Assert.Same (button.SE2, Played (button));
 		Assert.Equal (new[] { "now1" }, On (button));

@@ -22,7 +22,7 @@ namespace UnityEngine {
 		}
 
 		public static void DontDestroyOnLoad (Object target) {
-			(target as GameObject ?? (target as Component).gameObject).kept = true;
+			((GameObject)target).kept = true;
 		}
 
 		// As in the engine, a destroyed object compares equal to null.
