@@ -142,37 +142,30 @@ public class JobTests : Scene {
 		Click (s);
 		Assert.Equal (new[] { "go1" }, On (s));
 		Assert.Same (s.SE, Played (s));
+
+		door_akanai locked = Make<door_akanai> ();
+		Click (locked);
+		Assert.Same (locked.SE, Played (locked));
 	}
 
 	[Theory]
 	[InlineData ("item1get_no21", 1, 11, 31, 78)]
-	[InlineData ("item1get2_no21", 11, 31, 79)]
 	[InlineData ("item1get3_no20", 1, 11, 31, 78)]
 	[InlineData ("item2get_no21", 2, 12, 32, 80)]
-	[InlineData ("item2get2_no20", 12, 32, 82)]
 	[InlineData ("item3get_no21", 3, 13, 33, 81)]
-	[InlineData ("item3get_denti1", 3, 105)]
-	[InlineData ("item3get_denti2", 3, 104)]
-	[InlineData ("item3get_denti3", 3, 104, 114)]
 	[InlineData ("item4get_no21", 4, 14, 34, 82)]
-	[InlineData ("item4get2_no19", 14, 34, 85)]
 	[InlineData ("item5get_no21", 5, 15, 35, 83)]
 	[InlineData ("item6get_no21", 6, 16, 36, 84)]
-	[InlineData ("item6get2_no16", 6)]
 	[InlineData ("item7get_no20", 7, 17, 37, 88)]
-	[InlineData ("item7get2_no17", 7, 17, 37, 109)]
 	[InlineData ("item8get_no21", 8, 18, 38, 87)]
-	[InlineData ("item8get2_no16")]
 	[InlineData ("item9get_no21", 9, 19, 39, 86)]
-	[InlineData ("item9get2_no16", 95)]
 	[InlineData ("item10get_no21", 10, 20, 40, 88)]
 	[InlineData ("item10get2_no19", 10, 20, 40, 91)]
 	public void Job11_PickingAnItemUpSetsItsFlagsAndShowsItsCloseUp (string script, params int[] set) {
 		MonoBehaviour s = Make (script);
 		Click (s);
 		Assert.Equal (set, Set ());
-		// every view but the one left (and item7get2_no17's second close-up) is on
-		Assert.Equal (s.GetType ().GetFields ().Where (f => f.FieldType == typeof (Camera) && f.Name != "now1" && f.Name != "item2").Select (f => f.Name), On (s));
+		Assert.Equal (new[] { "go1", "item1" }, On (s));
 		Assert.NotNull (Played (s));
 	}
 
@@ -194,14 +187,15 @@ public class JobTests : Scene {
 		for (int n = 1; n <= 10; n++) Assert.False (Shown (Field<GameObject> (bar, "item" + n)));
 
 		for (int n = 1; n <= 10; n++) {
-			flags[n] = true;
-			flags[20 + n] = n % 2 == 0;
+			flags[n] = n % 2 == 1;
+			flags[20 + n] = n % 2 == 0 || n == 3;
 		}
 		Engine.Frame ();
 		for (int n = 1; n <= 10; n++) {
-			Assert.Equal (n % 2 == 1, Shown (Field<GameObject> (bar, "item" + n)));
-			Assert.Equal (n % 2 == 1, Shown (Field<GameObject> (kesi[n - 1], "item" + n.ToString ("00"))));
-			Assert.Equal (n % 2 == 1, Shown (Field<GameObject> (kesi[n - 1], "saku" + n.ToString ("00"))));
+			bool shown = n % 2 == 1 && n != 3;
+			Assert.Equal (shown, Shown (Field<GameObject> (bar, "item" + n)));
+			Assert.Equal (shown, Shown (Field<GameObject> (kesi[n - 1], "item" + n.ToString ("00"))));
+			Assert.Equal (shown, Shown (Field<GameObject> (kesi[n - 1], "saku" + n.ToString ("00"))));
 		}
 	}
 

@@ -63,42 +63,51 @@ public class RuleTests : Scene {
 		Assert.NotNull (Played (s));
 	}
 
-	[Fact]
-	public void LockedPlacesOnlyPlayASoundUntilTheirFlagsAllow () {
-		idou20_toire s = Make<idou20_toire> ();
+	[Theory]
+	[InlineData ("idou20_toire", 119)]
+	[InlineData ("idou20_vipdoor", 109, 82)]
+	public void LockedDoorOnlyPlaysASoundUntilItsItemIsUsed (string script, int open, params int[] needs) {
+		MonoBehaviour s = Make (script);
 		Click (s);
-		Assert.Same (s.SE3, Played (s));
-		Assert.DoesNotContain (true, flags);
-		flags[12] = true;
+		Assert.Same (Field<AudioClip> (s, "SE3"), Played (s));
+		Assert.Empty (Set ());
+		foreach (int flag in needs.Append (12)) flags[flag] = true;
 		Click (s);
-		Assert.Same (s.SE2, Played (s));
-		Assert.Equal (new[] { 22, 119 }, Set ());
+		Assert.Same (Field<AudioClip> (s, "SE2"), Played (s));
+		Assert.Equal (needs.Append (22).Append (open).OrderBy (i => i), Set ());
 		Assert.Equal (new[] { "now1" }, On (s));
 		Click (s);
-		Assert.Same (s.SE1, Played (s));
+		Assert.Same (Field<AudioClip> (s, "SE1"), Played (s));
 		Assert.Equal (new[] { "go1" }, On (s));
+	}
 
-		idou21_akakey red = Make<idou21_akakey> ();
-		Click (red);
-		Assert.Same (red.SE2, Played (red));
-		Assert.Equal (new[] { "now1" }, On (red));
-		flags[121] = true;
-		Click (red);
-		Assert.Equal (new[] { "go1" }, On (red));
-		flags[80] = true;
-		Click (red);
-		Assert.Equal (new[] { "go2" }, On (red));
-
-		door_akanai door = Make<door_akanai> ();
-		Click (door);
-		Assert.Same (door.SE, Played (door));
+	[Theory]
+	[InlineData ("idou21_akakey", "now1")]
+	[InlineData ("idou21_akakey", "go1", 121)]
+	[InlineData ("idou21_akakey", "go2", 80, 121)]
+	[InlineData ("idou21_mado", "go1")]
+	[InlineData ("idou21_mado", "go2", 112)]
+	[InlineData ("idou21_mado", "go3", 87, 112)]
+	[InlineData ("idou21_mado", "now1", 87)]
+	[InlineData ("idou21_suberidai", "now1")]
+	[InlineData ("idou21_suberidai", "go1", 106)]
+	[InlineData ("idou21_suberidai", "go2", 81, 106)]
+	public void WalkingByTwoFlagsGoesWhereTheyAllow (string script, string view, params int[] set) {
+		MonoBehaviour s = Make (script);
+		foreach (int flag in set) flags[flag] = true;
+		Click (s);
+		Assert.Equal (new[] { view }, On (s));
 	}
 
 	[Theory]
 	[InlineData ("item1use_no21", new[] { 11, 78 }, new[] { 11, 78 }, "go1")]
 	[InlineData ("item1use2_no21", new[] { 11, 79 }, new[] { 11, 79, 114 }, "go1")]
 	[InlineData ("item1use3_no21", new[] { 11 }, new[] { 21, 115 }, "now1")]
+	[InlineData ("item1use3_no21", new[] { 115 }, new[] { 115 }, "go1")]
+	[InlineData ("item1use3_no21", new[] { 79, 115 }, new[] { 79, 115 }, "go2")]
 	[InlineData ("item2use_no21", new[] { 12 }, new[] { 12, 107 }, "now1")]
+	[InlineData ("item2use_no21", new[] { 107 }, new[] { 107 }, "go1")]
+	[InlineData ("item2use_no21", new[] { 10, 107 }, new[] { 10, 107 }, "go2")]
 	[InlineData ("item2use2_no19", new[] { 12, 104 }, new[] { 3, 12, 32, 83, 104 }, "go1,item1")]
 	[InlineData ("item2use3_no16", new[] { 12, 81 }, new[] { 22, 81, 129 }, "")]
 	[InlineData ("item2use4_no16", new[] { 12, 82 }, new[] { 22, 82, 142 }, "")]
@@ -110,7 +119,19 @@ public class RuleTests : Scene {
 	[InlineData ("item8use_no19", new[] { 18 }, new[] { 28, 114 }, "")]
 	[InlineData ("item8use2_no21", new[] { 18 }, new[] { 7, 17, 18, 37, 85 }, "go1,item1")]
 	[InlineData ("item9use_no21", new[] { 19 }, new[] { 19, 39, 106 }, "go1,item1")]
-	public void UsingTheSelectedItemSetsItsProgress (string script, int[] before, int[] after, string views) {
+	[InlineData ("item1get2_no21", new[] { 21 }, new[] { 11, 31, 79 }, "go1,item1")]
+	[InlineData ("item2get2_no20", new[] { 22 }, new[] { 12, 32, 82 }, "go1,item1")]
+	[InlineData ("item3get_denti1", new[] { 3 }, new[] { 3, 105, 106 }, "go1")]
+	[InlineData ("item3get_denti2", new[] { 3 }, new[] { 3, 104, 106 }, "go1")]
+	[InlineData ("item3get_denti3", new[] { 3, 105 }, new[] { 3, 105, 106, 114 }, "go1")]
+	[InlineData ("item3get_denti3", new[] { 3 }, new[] { 3, 105, 114 }, "go1")]
+	[InlineData ("item4get2_no19", new[] { 24 }, new[] { 14, 34, 85 }, "item1")]
+	[InlineData ("item6get2_no16", new int[0], new[] { 6 }, "go1")]
+	[InlineData ("item7get2_no17", new[] { 7 }, new[] { 7, 17, 37, 109, 110 }, "go1,item2")]
+	[InlineData ("item8get2_no16", new[] { 28 }, new int[0], "go1")]
+	[InlineData ("item9get2_no16", new[] { 29 }, new[] { 95 }, "go1")]
+	[InlineData ("item9get3_no16", new[] { 19, 110 }, new[] { 19, 89, 110 }, "go1")]
+	public void ClickingWithTheRightFlagsSetsProgressAndSwitchesTheView (string script, int[] before, int[] after, string views) {
 		MonoBehaviour s = Make (script);
 		foreach (int flag in before) flags[flag] = true;
 		Click (s);
@@ -145,7 +166,9 @@ public class RuleTests : Scene {
 	[InlineData ("item1_henka", "suuji1", 78, 79)]
 	[InlineData ("item2_henka", "suuji1", 82)]
 	[InlineData ("item3_henka1", "suuji1", 82, 83)]
+	[InlineData ("item3_henka1", "suuji0", 83)]
 	[InlineData ("item4_henka", "suuji1", 84, 85)]
+	[InlineData ("item4_henka", "suuji0", 85)]
 	[InlineData ("item6_henka", "suuji1", 87)]
 	[InlineData ("item6_henka", "suuji2", 86, 87)]
 	[InlineData ("item7_henka", "suuji1", 110)]
