@@ -30,9 +30,10 @@ namespace UnityEngine {
 			}
 			foreach (MonoBehaviour b in live) b.Call ("Update");
 			foreach (MonoBehaviour b in live) b.Call ("OnGUI");
-			var due = invokes.FindAll (i => i.at <= Time.time);
-			invokes.RemoveAll (i => i.at <= Time.time);
-			foreach (var i in due) i.b.Call (i.method);
+			foreach (var i in invokes.FindAll (i => i.at <= Time.time)) {
+				invokes.Remove (i);
+				i.b.Call (i.method);
+			}
 			foreach (var c in coroutines.ToArray ()) {
 				if (c.b.destroyed || !c.routine.MoveNext ()) coroutines.Remove (c);
 			}

@@ -13,7 +13,6 @@ namespace UnityEngine {
 				Engine.objects.Remove (go);
 				foreach (Component c in go.components) c.destroyed = true;
 			}
-			if (obj is Component component) component.gameObject.components.Remove (component);
 			obj.destroyed = true;
 		}
 
