@@ -52,18 +52,6 @@ public class RuleTests : Scene {
 	}
 
 	[Theory]
-	[InlineData ("goto_furagu2", 111)]
-	[InlineData ("idou20_kakuhan", 111)]
-	[InlineData ("idou21_futa", 108)]
-	public void OneWayWalkingSetsItsFlag (string script, int flag) {
-		MonoBehaviour s = Make (script);
-		Click (s);
-		Assert.Equal (new[] { flag }, Set ());
-		Assert.Equal (new[] { "go1" }, On (s));
-		Assert.NotNull (Played (s));
-	}
-
-	[Theory]
 	[InlineData ("idou20_toire", 119)]
 	[InlineData ("idou20_vipdoor", 109, 82)]
 	public void LockedDoorOnlyPlaysASoundUntilItsItemIsUsed (string script, int open, params int[] needs) {
@@ -108,8 +96,8 @@ public class RuleTests : Scene {
 	[InlineData ("item2use_no21", new[] { 12 }, new[] { 12, 107 }, "now1")]
 	[InlineData ("item2use_no21", new[] { 107 }, new[] { 107 }, "go1")]
 	[InlineData ("item2use_no21", new[] { 10, 107 }, new[] { 10, 107 }, "go2")]
-	[InlineData ("item2use2_no19", new[] { 12, 104 }, new[] { 3, 12, 32, 83, 104 }, "go1,item1")]
-	[InlineData ("item2use3_no16", new[] { 12, 81 }, new[] { 22, 81, 129 }, "")]
+	[InlineData ("item2use2_no19", new[] { 12, 23, 104 }, new[] { 3, 12, 32, 83, 104 }, "go1,item1")]
+	[InlineData ("item2use3_no16", new[] { 12, 32, 81 }, new[] { 22, 81, 129 }, "")]
 	[InlineData ("item2use4_no16", new[] { 12, 82 }, new[] { 22, 82, 142 }, "")]
 	[InlineData ("item4use_no21", new[] { 14 }, new[] { 14, 120 }, "go1")]
 	[InlineData ("item5use_no21", new[] { 15 }, new[] { 15, 113 }, "go1")]
@@ -122,7 +110,9 @@ public class RuleTests : Scene {
 	[InlineData ("item1get2_no21", new[] { 21 }, new[] { 11, 31, 79 }, "go1,item1")]
 	[InlineData ("item2get2_no20", new[] { 22 }, new[] { 12, 32, 82 }, "go1,item1")]
 	[InlineData ("item3get_denti1", new[] { 3 }, new[] { 3, 105, 106 }, "go1")]
+	[InlineData ("item3get_denti1", new int[0], new[] { 3, 105 }, "go1")]
 	[InlineData ("item3get_denti2", new[] { 3 }, new[] { 3, 104, 106 }, "go1")]
+	[InlineData ("item3get_denti2", new int[0], new[] { 3, 104 }, "go1")]
 	[InlineData ("item3get_denti3", new[] { 3, 105 }, new[] { 3, 105, 106, 114 }, "go1")]
 	[InlineData ("item3get_denti3", new[] { 3 }, new[] { 3, 105, 114 }, "go1")]
 	[InlineData ("item4get2_no19", new[] { 24 }, new[] { 14, 34, 85 }, "item1")]
@@ -131,6 +121,11 @@ public class RuleTests : Scene {
 	[InlineData ("item8get2_no16", new[] { 28 }, new int[0], "go1")]
 	[InlineData ("item9get2_no16", new[] { 29 }, new[] { 95 }, "go1")]
 	[InlineData ("item9get3_no16", new[] { 19, 110 }, new[] { 19, 89, 110 }, "go1")]
+	[InlineData ("goto_furagu", new[] { 111 }, new int[0], "go2")]
+	[InlineData ("goto_furagu2", new int[0], new[] { 111 }, "go1")]
+	[InlineData ("idou20_kakuhan", new int[0], new[] { 111 }, "go1")]
+	[InlineData ("idou21_futa", new int[0], new[] { 108 }, "go1")]
+	[InlineData ("idou21_switch", new[] { 114 }, new[] { 114, 118 }, "go2")]
 	public void ClickingWithTheRightFlagsSetsProgressAndSwitchesTheView (string script, int[] before, int[] after, string views) {
 		MonoBehaviour s = Make (script);
 		foreach (int flag in before) flags[flag] = true;
@@ -182,17 +177,22 @@ public class RuleTests : Scene {
 		Assert.Same (Field<Texture> (s, picture), Picture (s));
 	}
 
-	[Fact]
-	public void OneWrongDigitOrColourKeepsTheLockShut () {
-		suuji1botan numbers = JobTests.NumberLock (1, 4, 9, 5);
-		iro_botan colours = JobTests.ColourLock (1, 4, 6, 6, 3);
-		Assert.False (flags[48] || flags[56]);
-		Click (numbers);
-		Click (colours);
-		Assert.Same (numbers.SE2, Played (numbers));
-		Assert.Same (colours.SE2, Played (colours));
-		Assert.Equal (new[] { "now1" }, On (numbers));
-		Assert.Equal (new[] { "now1" }, On (colours));
+	// Each dial one click past its right digit or colour.
+	[Theory]
+	[InlineData (2, 4, 9, 6)]
+	[InlineData (1, 5, 9, 6)]
+	[InlineData (1, 4, 10, 6)]
+	[InlineData (1, 4, 9, 7)]
+	[InlineData (2, 4, 5, 6, 3)]
+	[InlineData (1, 5, 5, 6, 3)]
+	[InlineData (1, 4, 6, 6, 3)]
+	[InlineData (1, 4, 5, 7, 3)]
+	[InlineData (1, 4, 5, 6, 4)]
+	public void OneWrongDigitOrColourKeepsTheLockShut (params int[] clicks) {
+		MonoBehaviour button = clicks.Length == 4 ? JobTests.NumberLock (clicks) : JobTests.ColourLock (clicks);
+		Click (button);
+		Assert.Same (Field<AudioClip> (button, "SE2"), Played (button));
+		Assert.Equal (new[] { "now1" }, On (button));
 	}
 
 	[Fact]
