@@ -115,6 +115,7 @@ public class RuleTests : Scene {
 	[InlineData ("item3get_denti2", new int[0], new[] { 3, 104 }, "go1")]
 	[InlineData ("item3get_denti3", new[] { 3, 105 }, new[] { 3, 105, 106, 114 }, "go1")]
 	[InlineData ("item3get_denti3", new[] { 3 }, new[] { 3, 105, 114 }, "go1")]
+	[InlineData ("item3get_denti3", new int[0], new[] { 3, 104, 114 }, "go1")]
 	[InlineData ("item4get2_no19", new[] { 24 }, new[] { 14, 34, 85 }, "item1")]
 	[InlineData ("item6get2_no16", new int[0], new[] { 6 }, "go1")]
 	[InlineData ("item7get2_no17", new[] { 7 }, new[] { 7, 17, 37, 109, 110 }, "go1,item2")]
