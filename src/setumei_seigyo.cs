@@ -11,9 +11,11 @@ public class setumei_seigyo : MonoBehaviour {
 				
 				if (FlagManager.Instance.flags [117] == true) {
 						setunihon1.GetComponent<Renderer>().enabled = false;
+						setueigo1.GetComponent<Renderer>().enabled = true;
 				
 				} else {
 						setueigo1.GetComponent<Renderer>().enabled = false;
+						setunihon1.GetComponent<Renderer>().enabled = true;
 				
 				}
 		}

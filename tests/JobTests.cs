@@ -84,13 +84,16 @@ public class JobTests : Scene {
 		Assert.True (Shown (english.eigo1) && Shown (english.eigo2) && Shown (both.eigo1) && Shown (both.eigo2));
 		Assert.False (Shown (both.nihon1) || Shown (both.nihon2));
 		Assert.False (Shown (help.setunihon1));
+		Assert.True (Shown (help.setueigo1));
 		Assert.False (Shown (ending.mo1) || Shown (ending.mo3) || Shown (ending.mo5));
+		Assert.True (Shown (ending.mo2) && Shown (ending.mo4) && Shown (ending.mo6));
 
 		Click (button);
 		Engine.Frame ();
 		Assert.False (flags[117]);
 		Assert.True (Shown (both.nihon1) && Shown (both.nihon2));
 		Assert.False (Shown (both.eigo1) || Shown (english.eigo1));
+		Assert.True (Shown (help.setunihon1) && Shown (ending.mo1) && Shown (ending.mo3) && Shown (ending.mo5));
 	}
 
 	[Fact]
