@@ -302,7 +302,7 @@ public class JobTests : Scene {
 		MonoBehaviour[] dials = { Make<suuji1_1> (), Make<suuji1_2> (), Make<suuji1_3> (), Make<suuji1_4> () };
 		suuji1botan button = Make<suuji1botan> ();
 		Engine.Frame ();
-		for (int i = 0; i < 4; i++) {
+		for (int i = 0; i < dials.Length; i++) {
 			for (int k = 0; k < code[i]; k++) Click (dials[i]);
 		}
 		return button;
@@ -313,7 +313,7 @@ public class JobTests : Scene {
 		MonoBehaviour[] dials = { Make<iro1_1> (), Make<iro1_2> (), Make<iro1_3> (), Make<iro1_4> (), Make<iro1_5> () };
 		iro_botan button = Make<iro_botan> ();
 		Engine.Frame ();
-		for (int i = 0; i < 5; i++) {
+		for (int i = 0; i < dials.Length; i++) {
 			for (int k = 0; k < clicks[i]; k++) Click (dials[i]);
 		}
 		return button;
