@@ -13,13 +13,13 @@ using UnityEngine;
 public class cameraseigyo2 : MonoBehaviour {
 //プレイヤーの位置により、背景、表示アイテムの切り替えを行う
 
-   public Camera camera00;
 /// <summary>
 /// camera00 to camera202 are one set of 203 background views. Every branch of Start writes all 203,
 /// so no view left enabled in the scene can draw over the chosen one. A new camera added to this
 /// set needs a false line in every branch. It also needs a true line in the branch that should show
 /// it.
 /// </summary>
+   public Camera camera00;
 public Camera camera01;
 public Camera camera02;
 public Camera camera03;
@@ -242,11 +242,6 @@ public Camera camera202;
         public Camera item4_1;
     public Camera item4_2;
         public Camera item5_1;
-
-    /// <summary>
-    /// Each of these fields is also written in every branch of Start. The item lists in those
-    /// branches must stay in step with this field list.
-    /// </summary>
     public Camera item6_1;
     public Camera item6_2;
     public Camera item6_3;
